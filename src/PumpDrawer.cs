@@ -85,7 +85,7 @@ namespace cerpadlo
             formgraphics.DrawLine(myPen, (int)Math.Round(60m / 165 * x), (int)Math.Round(140m / 65 * y), (int)Math.Round(50m / 165 * x), (int)Math.Round(140m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(50m / 165 * x), (int)Math.Round(140m / 65 * y), (int)Math.Round(50m / 165 * x), (int)Math.Round(150m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(50m / 165 * x), (int)Math.Round(150m / 65 * y), 0, (int)Math.Round(150m / 65 * y));
-
+            myPen.Dispose(); mypen2.Dispose(); drawFormat.Dispose(); drawBrush.Dispose(); drawFont.Dispose();
         }
         
 
