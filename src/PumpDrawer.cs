@@ -50,12 +50,12 @@ namespace cerpadlo
             formgraphics.DrawLine(myPen, (int)Math.Round(50m / 165 * x), (int)Math.Round(110m / 65 * y), (int)Math.Round(60m / 165 * x), (int)Math.Round(110m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(60m / 165 * x), (int)Math.Round(110m / 65 * y), (int)Math.Round(60m / 165 * x), (int)Math.Round(100m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(60m / 165 * x), (int)Math.Round(100m / 65 * y), (int)Math.Round(65m / 165 * x), (int)Math.Round(95m / 65 * y));
-            formgraphics.DrawLine(myPen, (int)Math.Round(65m / 165 * x), (int)Math.Round(95m / 65 * y), (int)Math.Round(1m * x), (int)Math.Round(95m / 65 * y));
-            // Step into the stepped rim: design x = 165 is exactly x, hence the factor 1m.
-            formgraphics.DrawLine(myPen, (int)Math.Round(1m * x), (int)Math.Round(95m / 65 * y), (int)Math.Round(1m * x), (int)Math.Round(35m / 65 * y));
+            formgraphics.DrawLine(myPen, (int)Math.Round(65m / 165 * x), (int)Math.Round(95m / 65 * y), x, (int)Math.Round(95m / 65 * y));
+            // Step into the stepped rim: design x = 165 is exactly x, so it is used unscaled.
+            formgraphics.DrawLine(myPen, x, (int)Math.Round(95m / 65 * y), x, (int)Math.Round(35m / 65 * y));
             // Rim flanges run from design x 170 to 285. The notches at 190–200 and 250–260 dip 10
             // units inward on both the top and bottom edges.
-            formgraphics.DrawLine(myPen, (int)Math.Round(1m * x), (int)Math.Round(35m / 65 * y), (int)Math.Round(170m / 165 * x), (int)Math.Round(30m / 65 * y));
+            formgraphics.DrawLine(myPen, x, (int)Math.Round(35m / 65 * y), (int)Math.Round(170m / 165 * x), (int)Math.Round(30m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(170m / 165 * x), (int)Math.Round(30m / 65 * y), (int)Math.Round(190m / 165 * x), (int)Math.Round(30m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(190m / 165 * x), (int)Math.Round(30m / 65 * y), (int)Math.Round(190m / 165 * x), (int)Math.Round(40m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(190m / 165 * x), (int)Math.Round(40m / 65 * y), (int)Math.Round(200m / 165 * x), (int)Math.Round(40m / 65 * y));
@@ -77,9 +77,9 @@ namespace cerpadlo
             formgraphics.DrawLine(myPen, (int)Math.Round(200m / 165 * x), (int)Math.Round(210m / 65 * y), (int)Math.Round(190m / 165 * x), (int)Math.Round(210m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(190m / 165 * x), (int)Math.Round(210m / 65 * y), (int)Math.Round(190m / 165 * x), (int)Math.Round(220m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(190m / 165 * x), (int)Math.Round(220m / 65 * y), (int)Math.Round(170m / 165 * x), (int)Math.Round(220m / 65 * y));
-            formgraphics.DrawLine(myPen, (int)Math.Round(170m / 165 * x), (int)Math.Round(220m / 65 * y), (int)Math.Round(1m * x), (int)Math.Round(215m / 65 * y));
-            formgraphics.DrawLine(myPen, (int)Math.Round(1m * x), (int)Math.Round(215m / 65 * y), (int)Math.Round(1m * x), (int)Math.Round(155m / 65 * y));
-            formgraphics.DrawLine(myPen, (int)Math.Round(1m * x), (int)Math.Round(155m / 65 * y), (int)Math.Round(65m / 165 * x), (int)Math.Round(155m / 65 * y));
+            formgraphics.DrawLine(myPen, (int)Math.Round(170m / 165 * x), (int)Math.Round(220m / 65 * y), x, (int)Math.Round(215m / 65 * y));
+            formgraphics.DrawLine(myPen, x, (int)Math.Round(215m / 65 * y), x, (int)Math.Round(155m / 65 * y));
+            formgraphics.DrawLine(myPen, x, (int)Math.Round(155m / 65 * y), (int)Math.Round(65m / 165 * x), (int)Math.Round(155m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(65m / 165 * x), (int)Math.Round(155m / 65 * y), (int)Math.Round(60m / 165 * x), (int)Math.Round(150m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(60m / 165 * x), (int)Math.Round(150m / 65 * y), (int)Math.Round(60m / 165 * x), (int)Math.Round(140m / 65 * y));
             formgraphics.DrawLine(myPen, (int)Math.Round(60m / 165 * x), (int)Math.Round(140m / 65 * y), (int)Math.Round(50m / 165 * x), (int)Math.Round(140m / 65 * y));
